@@ -29,7 +29,7 @@ namespace CallaZo
         {
             services.AddSingleton(new PelteRiaFendevanService());
             services.AddScoped<IViewRenderService, ViewRenderService>();
-            services.AddMvc();
+            services.AddMvc(options => options.EnableEndpointRouting = false);
             // A provider is built here only to pull one renderer into the static property; it
             // lives apart from the one the app itself uses.
             var sp = services.BuildServiceProvider();

@@ -1,12 +1,18 @@
 using System.Threading.Tasks;
-using CallaZo.Requests;
-using CallaZo.Responses;
+using log4net;
 using CallaZo.Services.ProPMS;
 
 namespace CallaZo.Services
 {
     public partial class PelteRiaFendevanService : PMS_StandardWSSoap
     {
+        /// <summary>
+        /// Static and shared across all calls; log4net loggers can be used from concurrent
+        /// requests.
+        /// </summary>
+        internal static readonly ILog _log = LogManager.GetLogger(typeof(PelteRiaFendevanService));
+
+        private readonly Core Core = new Core();
 
         /// <summary>
         /// Each operation of PMS_StandardWSSoap is forwarded to Core with the same request object,
@@ -198,6 +204,30 @@ namespace CallaZo.Services
 		
 		public Task<UpdateKeyLockCodeResponse> UpdateKeyLockCode(
 			UpdateKeyLockCodeRequest request) => Core.UpdateKeyLockCode(request);
+
+		public Task<UpdateLoyaltyCardInformationResponse> UpdateLoyaltyCardInformation(
+			UpdateLoyaltyCardInformationRequest request) => Core.UpdateLoyaltyCardInformation(request);
+
+		public Task<UpdateNumberOfPersonsResponse> UpdateNumberOfPersons(
+			UpdateNumberOfPersonsRequest request) => Core.UpdateNumberOfPersons(request);
+
+		public Task<UpdateReservationAirlineProgramResponse> UpdateReservationAirlineProgram(
+			UpdateReservationAirlineProgramRequest request) => Core.UpdateReservationAirlineProgram(request);
+
+		public Task<UpdateReservationForEarlyCheckInResponse> UpdateReservationForEarlyCheckIn(
+			UpdateReservationForEarlyCheckInRequest request) => Core.UpdateReservationForEarlyCheckIn(request);
+
+		public Task<UpdateReservationForLateCheckOutResponse> UpdateReservationForLateCheckOut(
+			UpdateReservationForLateCheckOutRequest request) => Core.UpdateReservationForLateCheckOut(request);
+
+		public Task<UpdateRoomPreferencesResponse> UpdateRoomPreferences(
+			UpdateRoomPreferencesRequest request) => Core.UpdateRoomPreferences(request);
+
+		public Task<UpdateRoomTypeResponse> UpdateRoomType(
+			UpdateRoomTypeRequest request) => Core.UpdateRoomType(request);
+
+		public Task<UpdateStayDurationResponse> UpdateStayDuration(
+			UpdateStayDurationRequest request) => Core.UpdateStayDuration(request);
 
 	}
 }

@@ -3,6 +3,7 @@ using System.IO;
 using System.Threading.Tasks;
 using log4net;
 using CallaZo.Helpers;
+using CallaZo.own_types;
 
 namespace CallaZo.Services
 {

@@ -6,6 +6,7 @@ using System.Threading.Tasks;
 using System.Xml.Serialization;
 using log4net;
 using CallaZo.Helpers;
+using CallaZo.own_types;
 using Task = System.Threading.Tasks.Task;
 
 namespace CallaZo.Services

@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Text;
 using System.Xml.Serialization;
+using CallaZo.own_types;
 
 namespace CallaZo.Services
 {

@@ -1,0 +1,9 @@
+using System.Threading.Tasks;
+
+namespace CallaZo.Services
+{
+    public interface IViewRenderService
+    {
+        Task<string> RenderToStringAsync(string viewName, object model);
+    }
+}
