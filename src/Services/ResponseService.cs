@@ -15,13 +15,19 @@ namespace CallaZo.Services
     {
         private static readonly ILog _log = LogManager.GetLogger(typeof(PelteRiaFendevanService));
 
+        static ResponseService()
+        {
+            // Windows-1252 is not built in; the code-pages provider brings it.
+            Encoding.RegisterProvider(CodePagesEncodingProvider.Instance);
+        }
+
         /// <summary>
-        /// Reads with the platform default code page and rewrites in place as UTF-8 without a byte
+        /// Reads with the ANSI code page Windows-1252 and rewrites in place as UTF-8 without a byte
         /// order mark.
         /// </summary>
         private void ConvertAnsiToUTF8(string inputFilePath, string outputFilePath)
         {
-            var ansi = File.ReadAllText(inputFilePath, Encoding.Default);
+            var ansi = File.ReadAllText(inputFilePath, Encoding.GetEncoding(1252));
             var utf8WithoutBom = new UTF8Encoding(false);
             File.WriteAllText(outputFilePath, ansi, utf8WithoutBom);
         }
