@@ -46,6 +46,8 @@ namespace CallaZo
             ApplicationConstants.SentDir = Configuration["SentDir"];
             ApplicationConstants.ErrorDir = Configuration["ErrorDir"];
             ApplicationConstants.PushDir = Configuration["PushDir"];
+            ApplicationConstants.DevRequest = Configuration["DevRequest"];
+            ApplicationConstants.DevResponse = Configuration["DevResponse"];
             ApplicationConstants.PushUrl = Configuration["PushUrl"];
             ApplicationConstants.PushUsername = Configuration["PushUsername"];
             ApplicationConstants.PushPassword = Configuration["PushPassword"];
@@ -103,6 +105,10 @@ namespace CallaZo
                 Directory.CreateDirectory(ApplicationConstants.ErrorDir);
             if (!Directory.Exists(ApplicationConstants.PushDir))
                 Directory.CreateDirectory(ApplicationConstants.PushDir);
+            if (!Directory.Exists(ApplicationConstants.DevRequest))
+                Directory.CreateDirectory(ApplicationConstants.DevRequest);
+            if (!Directory.Exists(ApplicationConstants.DevResponse))
+                Directory.CreateDirectory(ApplicationConstants.DevResponse);
         }
     }
 }

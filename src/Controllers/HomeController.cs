@@ -1,5 +1,6 @@
 using System.Reflection;
 using Microsoft.AspNetCore.Mvc;
+using CallaZo.Services;
 using CallaZo.ViewModel;
 
 namespace CallaZo.Controllers
@@ -26,6 +27,28 @@ namespace CallaZo.Controllers
                 Location = ApplicationConstants.Location
             };
             return View(model);
+        }
+
+        /// <summary>
+        /// Development only: writes a request file for each sample of Fichiers/Simu/Req.
+        /// </summary>
+        public IActionResult GenerateRequests()
+        {
+            if (!ApplicationConstants.IsDevelopment)
+                return NotFound();
+            TestService.GenerateAllRequestsFiles();
+            return RedirectToAction(nameof(Index));
+        }
+
+        /// <summary>
+        /// Development only: re-serializes each simulated answer of Fichiers/Simu/Res into DevResponse.
+        /// </summary>
+        public IActionResult GenerateResponses()
+        {
+            if (!ApplicationConstants.IsDevelopment)
+                return NotFound();
+            TestService.GenerateAllResponsesFiles();
+            return RedirectToAction(nameof(Index));
         }
 
         public IActionResult Error()

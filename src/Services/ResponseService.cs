@@ -57,7 +57,7 @@ namespace CallaZo.Services
                         // method.
                         var num = new Random().Next(4) + 1;
                         await Task.Delay(num * 1000);
-                        File.Copy(Path.Combine(@"Fichiers\Simu\Res", $@"{methodName}Res.xml"), toSendFilePath);
+                        File.Copy(Path.Combine("Fichiers/Simu/Res", $@"{methodName}Res.xml"), toSendFilePath);
                     }
 
                     var elapsedTime = stopWatch.Elapsed;

@@ -9,13 +9,13 @@ namespace CallaZo.Services
 {
     /// <summary>
     /// Dev-only converter for sample XML files; paths are relative, so they resolve against the
-    /// process working directory and use Windows separators.
+    /// process working directory, and use forward slashes, which every system accepts.
     /// </summary>
     public static class TestService
     {
         public static void GenerateAllRequestsFiles()
         {
-            var files = Directory.GetFiles("Fichiers\\Simu\\Req");
+            var files = Directory.GetFiles("Fichiers/Simu/Req");
 
             foreach (var file in files)
             {
@@ -51,7 +51,7 @@ namespace CallaZo.Services
 
         public static void GenerateAllResponsesFiles()
         {
-            var files = Directory.GetFiles("Fichiers\\Simu\\Res");
+            var files = Directory.GetFiles("Fichiers/Simu/Res");
 
             foreach (var file in files)
             {
