@@ -15,6 +15,8 @@ namespace CallaZo.Services
 	{
 		private static PushService instance;
 		private static readonly ILog _log = LogManager.GetLogger(typeof(PushService));
+		// Held here: a watcher that nothing references is collected and stops raising events.
+		private FileSystemWatcher watcher;
 
 		private PushService()
 		{
@@ -42,7 +44,7 @@ namespace CallaZo.Services
 			WorkingFolder = path;
 
 			// Create a new FileSystemWatcher and set its properties.
-			var watcher = new FileSystemWatcher();
+			watcher = new FileSystemWatcher();
 			watcher.Path = WorkingFolder;
 
 			FileAccessWatcher.FileFinishedCopying += OnFileAvailable;
