@@ -37,7 +37,7 @@ namespace CallaZo
 		private static void ConfigureLog4Net()
 		{
 			XmlDocument log4netConfig = new XmlDocument();
-			log4netConfig.Load(File.OpenRead("log4net.config"));
+			log4netConfig.Load("log4net.config");
 			var repo = LogManager.CreateRepository(
 				Assembly.GetEntryAssembly(), typeof(Hierarchy));
 			XmlConfigurator.Configure(repo, log4netConfig["log4net"]);
@@ -53,7 +53,7 @@ namespace CallaZo
 							.AddCommandLine(args)
 							.Build();
 			// A HostPort of 5000 yields a URL ending in ":5000".
-			var urlHost = "http://locahost:" + config["HostPort"];
+			var urlHost = "http://localhost:" + config["HostPort"];
 			return WebHost.CreateDefaultBuilder(args)
 							.UseStartup<Startup>()
 							.UseUrls(urlHost)

@@ -81,10 +81,9 @@ namespace CallaZo
                     template: "{controller=Home}/{action=Index}/{id?}");
             });
 
-            // The push folder is resolved under the content root, while CreateDirectories creates
-            // it relative to the working directory.
-            PushService.Instance.SetupWatcher(Path.Combine(ApplicationConstants.Location, 
-                ApplicationConstants.PushDir));
+            // The push folder is watched where CreateDirectories created it: a relative folder is
+            // under the working directory.
+            PushService.Instance.SetupWatcher(Path.GetFullPath(ApplicationConstants.PushDir));
         }
 
         /// <summary>

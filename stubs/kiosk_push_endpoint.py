@@ -1,7 +1,7 @@
 #!/usr/bin/env python3
 """Stand-in for the kiosk's push endpoint (a server this machine lacks), for trying the push
 folder by hand: listens on 127.0.0.1 at the port of PushUrl in src/appsettings.json, prints the
-SOAPAction and body of every POST and answers 200."""
+content type (with its action) and body of every POST and answers 200."""
 import json, os
 from http.server import BaseHTTPRequestHandler, HTTPServer
 from urllib.parse import urlparse
@@ -14,7 +14,7 @@ with open(settings, encoding="utf-8-sig") as f:
 class Handler(BaseHTTPRequestHandler):
     def do_POST(self):
         body = self.rfile.read(int(self.headers.get("Content-Length", 0)))
-        print("SOAPAction:", self.headers.get("SOAPAction"))
+        print("Content-Type:", self.headers.get("Content-Type"))
         print(body.decode("utf-8"), flush=True)
         self.send_response(200)
         self.send_header("Content-Length", "0")

@@ -137,9 +137,10 @@ namespace CallaZo.Services
 			{
 				var url = ApplicationConstants.PushUrl;
 				LogHelper.LogInfo(_log, $"Envoi du message: " + root);
-				client.DefaultRequestHeaders.Add("SOAPAction", "http://tempuri.org/" + root);
 				var request = new HttpRequestMessage(HttpMethod.Post, url);
-				var content = new StringContent(xmlDoc.OuterXml, Encoding.UTF8, "text/xml");
+				// SOAP 1.2 carries the action in the content type, not in a SOAPAction header.
+				var content = new StringContent(xmlDoc.OuterXml, Encoding.UTF8, "application/soap+xml");
+				content.Headers.ContentType.Parameters.Add(new NameValueHeaderValue("action", $"\"http://tempuri.org/{root}\""));
 				HttpResponseMessage response = await client.PostAsync(new Uri(ApplicationConstants.PushUrl), content);
 				LogHelper.LogInfo(_log, $"Response status code: {response.StatusCode}");
 				// A non-success status is logged but not thrown, so PushFile still deletes the

@@ -36,9 +36,8 @@ namespace CallaZo.Services
                     using (var reader = new StringReader(File.ReadAllText(file)))
                     {
                         var o = serializer.Deserialize(reader);
-                        // The returned task is not awaited, so file writing may still run after
-                        // the loop moves on, and its failures never reach this catch.
-                        new RequestService().CreateFileAsync((RequestCommonProperties) o).GetAwaiter();
+                        // Each request file is written before the next sample is read.
+                        new RequestService().CreateFileAsync((RequestCommonProperties) o).GetAwaiter().GetResult();
                     }
                 }
                 catch (Exception e)

@@ -6,6 +6,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.ServiceModel;
 using Microsoft.AspNetCore.Hosting;
+using Microsoft.AspNetCore.Hosting.Server.Features;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -37,6 +38,8 @@ namespace CallaZo.Tests
         }
 
         public string Dir(string setting) => Path.Combine(Root, setting);
+
+        public ICollection<string> Addresses => _host.ServerFeatures.Get<IServerAddressesFeature>().Addresses;
 
         public PMS_StandardWSSoapClient Client() =>
             new PMS_StandardWSSoapClient(new BasicHttpBinding(), new EndpointAddress(Url + "/zalvaren.svc"));

@@ -15,7 +15,7 @@ namespace CallaZo.Tests
         public class Kiosk : IDisposable
         {
             private readonly HttpListener _listener = new HttpListener();
-            public BlockingCollection<(string SoapAction, string Body)> Received { get; } =
+            public BlockingCollection<(string ContentType, string Body)> Received { get; } =
                 new BlockingCollection<(string, string)>();
             public CallaZoHost Host { get; }
 
@@ -34,7 +34,7 @@ namespace CallaZo.Tests
                 {
                     var context = await _listener.GetContextAsync();
                     using (var reader = new StreamReader(context.Request.InputStream))
-                        Received.Add((context.Request.Headers["SOAPAction"], reader.ReadToEnd()));
+                        Received.Add((context.Request.ContentType, reader.ReadToEnd()));
                     context.Response.StatusCode = 200;
                     context.Response.Close();
                 }
@@ -54,7 +54,7 @@ namespace CallaZo.Tests
             _kiosk = kiosk;
         }
 
-        private static async Task WaitForDeletionAsync(string file)
+        internal static async Task WaitForDeletionAsync(string file)
         {
             for (var i = 0; i < 100 && File.Exists(file); i++)
                 await Task.Delay(100);
@@ -71,7 +71,7 @@ namespace CallaZo.Tests
             File.WriteAllText(file, "<RoomReady><User>{username}</User><Password>{password}</Password><Room>101</Room></RoomReady>");
 
             Assert.True(_kiosk.Received.TryTake(out var message, TimeSpan.FromSeconds(10)));
-            Assert.Equal("http://tempuri.org/RoomReady", message.SoapAction);
+            Assert.Equal("application/soap+xml; charset=utf-8; action=\"http://tempuri.org/RoomReady\"", message.ContentType);
             Assert.Contains("http://www.w3.org/2003/05/soap-envelope", message.Body);
             Assert.Contains("<User>borne</User><Password>s3cret</Password><Room>101</Room>", message.Body);
             await WaitForDeletionAsync(file);
@@ -87,6 +87,26 @@ namespace CallaZo.Tests
             await WaitForDeletionAsync(file);
             Assert.False(File.Exists(file));
             Assert.Empty(_kiosk.Received);
+        }
+    }
+
+    /// <summary>
+    /// A class of its own: each host points the one PushService at its own folder.
+    /// </summary>
+    public class RelativePushDirTests
+    {
+        [Fact]
+        public async Task RelativePushDirIsWatchedUnderTheWorkingDirectory()
+        {
+            var pushDir = "push-" + Guid.NewGuid();
+            using (new CallaZoHost("--contentRoot", Path.GetFullPath("Fichiers"), "--PushDir", pushDir))
+            {
+                var file = Path.Combine(pushDir, "broken.xml");
+                File.WriteAllText(file, "<RoomReady>pas fini");
+                await PushTests.WaitForDeletionAsync(file);
+                Assert.False(File.Exists(file));
+            }
+            Directory.Delete(pushDir);
         }
     }
 }

@@ -27,6 +27,7 @@ namespace CallaZo.Tests
                 Assert.Contains("<td>7</td>", page);
                 Assert.Contains($"<td>{Directory.GetCurrentDirectory()}</td>", page);
                 Assert.Contains($"CallaZo - {version}", page);
+                Assert.Equal(new[] { $"http://localhost:{host.Port}" }, host.Addresses);
                 Assert.Equal(HttpStatusCode.NotFound, (await http.GetAsync(host.Url + "/Home/GenerateRequests")).StatusCode);
             }
         }
